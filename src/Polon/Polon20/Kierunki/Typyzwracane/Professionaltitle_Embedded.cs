@@ -1,0 +1,7 @@
+namespace Polon.Polon20.Kierunki.Typyzwracane
+{
+    public class Professionaltitle_Embedded
+    {
+        public Professionaltitledocumentlist[] professionalTitleDocumentList { get; set; } = new Professionaltitledocumentlist[] { };
+    }
+}

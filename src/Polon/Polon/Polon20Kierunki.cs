@@ -8,6 +8,7 @@ using Polon.Polon20.Kierunki;
 using Polon.Polon20.Kierunki.Typywysylane;
 using Polon.Polon20.Kierunki.Typyzwracane;
 using RestSharp;
+using RestSharp.Authenticators;
 
 namespace POLON
 {

@@ -8,7 +8,7 @@ namespace Polon.Polon20
 {
     public class Polon20Login
     {
-        const string tokenurl = "https://mcl.opi.org.pl/auth/realms/OPI/protocol/openid-connect/token";
+        public static string tokenurl = "https://mcl.opi.org.pl/auth/realms/OPI/protocol/openid-connect/token";
         public string username = "";
         public string password = "";
         public string ltoken = "";

@@ -90,9 +90,13 @@ class Handler(BaseHTTPRequestHandler):
             if not auth.startswith("Bearer ") or auth[len("Bearer "):] not in TOKENS:
                 return self.reply(401, {"error": "unauthorized"})
             institution = self.headers.get("institution")
+            name, code = query.get("fosName", "").lower(), query.get("fosInstanceCode")
             body = embedded("fosInstanceWithFosDocumentList", [
                 x for x in DATA["fos"]
-                if x["fos"]["currentFosLeadingInstitution"]["institution"]["institutionId"] == institution])
+                if x["fos"]["currentFosLeadingInstitution"]["institution"]["institutionId"] == institution
+                and name in x["fos"]["currentFosName"].lower()
+                and code in (None, str(x["fosInstance"]["fosInstanceCode"]))
+                and x["fosInstance"]["fosInstanceCreationDate"] <= query.get("educationStartDate", "9999")])
         elif path == "/employees-api/public/dictionary/mainInstitutions":
             pattern = query.get("pattern", "").lower()
             body = [i for i in DATA["mainInstitutions"] if pattern in i["name"].lower()]

@@ -1,3 +1,5 @@
+using Newtonsoft.Json;
+using Polon.Polon20.Employees.TypyZwracane;
 using POLON;
 using Xunit;
 
@@ -13,6 +15,15 @@ namespace Polon.Tests
         {
             this.server = server;
             kierunki = server.Kierunki(server.Api());
+        }
+
+        IPolon20Kierunki LoggedIn(string institution)
+        {
+            var api = server.Api();
+            Assert.True(api.login());
+            var loggedIn = server.Kierunki(api);
+            loggedIn.setfos_id(institution);
+            return loggedIn;
         }
 
         [Fact]
@@ -112,10 +123,7 @@ namespace Polon.Tests
         [Fact]
         public void UniversityFos()
         {
-            var api = server.Api();
-            Assert.True(api.login());
-            var kierunkiUW = server.Kierunki(api);
-            kierunkiUW.setfos_id(PolonServer.UW);
+            var kierunkiUW = LoggedIn(PolonServer.UW);
 
             var fos = kierunkiUW.university_fos(kierunkiUW.createIUniversityfosFilter());
 
@@ -126,11 +134,39 @@ namespace Polon.Tests
         }
 
         [Fact]
+        public void UniversityFosFilterNarrowsTheList()
+        {
+            var kierunkiPW = LoggedIn(PolonServer.PW);
+            var filter = kierunkiPW.createIUniversityfosFilter();
+            filter.fosName = "informatyka";
+            filter.educationStartDate = "2020-12-31";
+
+            var fos = kierunkiPW.university_fos(filter);
+            Assert.Equal(1, fos.Count);
+            Assert.Equal(101, fos[0].fosInstance.fosInstanceCode);
+
+            filter = kierunkiPW.createIUniversityfosFilter();
+            filter.fosInstanceCode = 103;
+            fos = kierunkiPW.university_fos(filter);
+            Assert.Equal(1, fos.Count);
+            Assert.Equal("Automatyka i Robotyka", fos[0].fos.currentFosName);
+        }
+
+        [Fact]
         public void MainInstitutions()
         {
             var institutions = server.Employees(server.Api()).public_dictionary_mainInstitutions("politechnika");
             Assert.Equal(2, institutions.Count);
             Assert.Equal("Politechnika Gdańska", institutions[1].name);
+        }
+
+        [Fact]
+        public void EmployeesDomains()
+        {
+            var json = server.Employees(server.Api()).public_dictionary_domains();
+            var domains = JsonConvert.DeserializeObject<publicdictonarydomainsItem[]>(json);
+            Assert.Equal(2, domains.Length);
+            Assert.Equal("Dziedzina nauk ścisłych i przyrodniczych", domains[1].label);
         }
 
         [Fact]

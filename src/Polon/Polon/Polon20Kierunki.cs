@@ -62,6 +62,12 @@ namespace POLON
 
             client.AddDefaultHeader("institution", fos_id);
             var request = new RestRequest(Method.GET);
+            if (!String.IsNullOrEmpty(universityfosFilter.fosName))
+                request.AddQueryParameter("fosName", universityfosFilter.fosName);
+            if (universityfosFilter.fosInstanceCode != 0)
+                request.AddQueryParameter("fosInstanceCode", universityfosFilter.fosInstanceCode.ToString());
+            if (!String.IsNullOrEmpty(universityfosFilter.educationStartDate))
+                request.AddQueryParameter("educationStartDate", universityfosFilter.educationStartDate);
             IRestResponse response = client.Execute(request);
 
             if (response.StatusCode == System.Net.HttpStatusCode.OK)

@@ -44,6 +44,16 @@ namespace Polon.Polon20.Employees
         
         public string public_dictionary_domains()
         {
+            StringBuilder sb = new StringBuilder();
+            sb.Append(BaseUrl != null ? BaseUrl.TrimEnd('/') : "").Append("/public/dictionary/domains");
+
+            HttpClient client = new HttpClient();
+            var response = client.GetAsync(sb.ToString()).Result;
+
+            if (response.IsSuccessStatusCode)
+            {
+                return response.Content.ReadAsStringAsync().Result;
+            }
             return null;
         }
     }

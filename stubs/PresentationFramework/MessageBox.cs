@@ -1,6 +1,5 @@
 // Stand-in dla System.Windows.MessageBox z WPF (PresentationFramework), którego nie ma pod Mono.
 // Zamiast okna wypisuje tytuł i treść na standardowe wyjście błędów i od razu wraca.
-using System;
 
 namespace System.Windows
 {

@@ -28,7 +28,8 @@ namespace Polon.Tests
         public PolonServer()
         {
             var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!File.Exists(Path.Combine(dir.FullName, "stubs", "polon_server.py")))
+            string script;
+            while (!File.Exists(script = Path.Combine(dir.FullName, "stubs", "polon_server.py")))
                 dir = dir.Parent;
 
             var listener = new TcpListener(IPAddress.Loopback, 0);
@@ -36,7 +37,7 @@ namespace Polon.Tests
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
 
-            process = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(dir.FullName, "stubs", "polon_server.py") + "\" " + port) { UseShellExecute = false });
+            process = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\" " + port) { UseShellExecute = false });
             url = "http://127.0.0.1:" + port;
             for (int i = 0; ; i++)
             {

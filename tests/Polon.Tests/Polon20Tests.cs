@@ -1,4 +1,5 @@
 using Newtonsoft.Json;
+using Polon.Polon20;
 using Polon.Polon20.Employees.TypyZwracane;
 using POLON;
 using Xunit;
@@ -33,6 +34,18 @@ namespace Polon.Tests
             Assert.False(api.loged());
             Assert.True(api.login());
             Assert.True(api.loged());
+
+            string tokenurl = Polon20Login.tokenurl;
+            Polon20Login.tokenurl = tokenurl + "/nieznany";
+            try
+            {
+                Assert.False(api.login());
+                Assert.False(api.loged());
+            }
+            finally
+            {
+                Polon20Login.tokenurl = tokenurl;
+            }
         }
 
         [Fact]

@@ -50,7 +50,7 @@ namespace Polon.Polon20
             }
             else
             {
-
+                ltoken = "";
             }
         }
 

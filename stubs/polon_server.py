@@ -21,7 +21,8 @@ DICT = FOS + "/dictionaries/"
 
 
 def embedded(name, items):
-    return {"_embedded": {name: items}}
+    """Lista HAL; jak serwer POLON (Spring HATEOAS) pomija _embedded, gdy lista jest pusta."""
+    return {"_embedded": {name: items}} if items else {}
 
 
 def find(items, key, value):

@@ -163,6 +163,10 @@ namespace Polon.Tests
             fos = kierunkiPW.university_fos(filter);
             Assert.Equal(1, fos.Count);
             Assert.Equal("Automatyka i Robotyka", fos[0].fos.currentFosName);
+
+            filter = kierunkiPW.createIUniversityfosFilter();
+            filter.fosName = "fizyka";
+            Assert.Equal(0, kierunkiPW.university_fos(filter).Count);
         }
 
         [Fact]

@@ -7,7 +7,7 @@ namespace Polon.Polon20.Kierunki.Typyzwracane
 
     public class _Embedded
     {
-        public Fosinstancewithfosdocumentlist[] fosInstanceWithFosDocumentList { get; set; }
+        public Fosinstancewithfosdocumentlist[] fosInstanceWithFosDocumentList { get; set; } = new Fosinstancewithfosdocumentlist[] { };
     }
 
 }

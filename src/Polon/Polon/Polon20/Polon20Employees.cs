@@ -22,7 +22,7 @@ namespace Polon.Polon20.Employees
         public IPublic_dictionary_mainInstitutionsDocumentList public_dictionary_mainInstitutions(string pattern)
         {
             StringBuilder sb = new StringBuilder();
-            sb.Append(BaseUrl != null ? BaseUrl.TrimEnd('/') : "").Append("/public/dictionary/mainInstitutions?pattern="+pattern);
+            sb.Append(BaseUrl != null ? BaseUrl.TrimEnd('/') : "").Append("/public/dictionary/mainInstitutions?pattern=" + Uri.EscapeDataString(pattern ?? ""));
 
             string apiViewUrl = sb.ToString();
 

@@ -1,3 +1,5 @@
+using Newtonsoft.Json;
+
 namespace POLON
 {
     public class LoginResponse
@@ -7,6 +9,7 @@ namespace POLON
         public int refresh_expires_in { get; set; }
         public string refresh_token { get; set; }
         public string token_type { get; set; }
+        [JsonProperty("not-before-policy")]
         public int notbeforepolicy { get; set; }
         public string session_state { get; set; }
         public string scope { get; set; }

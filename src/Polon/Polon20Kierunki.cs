@@ -109,8 +109,7 @@ namespace POLON
                 ProfessionalTitleDocumentList p1 = JsonConvert.DeserializeObject<ProfessionalTitleDocumentList>(response.Content);
 
 
-                ProfessionalTitleList p = new ProfessionalTitleList(p1._embedded.professionalTitleDocumentList);
-                return p;
+                return new ProfessionalTitleList(p1._embedded.professionalTitleDocumentList);
             }
             MessageBox.Show(response.ErrorMessage, "Błąd API POLON2,0");
             return null;
@@ -152,8 +151,7 @@ namespace POLON
                 ProfessionalTitleDocumentList p2 = JsonConvert.DeserializeObject<ProfessionalTitleDocumentList>(response.Content);
 
 
-                ProfessionalTitleList p = new ProfessionalTitleList(p2._embedded.professionalTitleDocumentList);
-                return p;
+                return new ProfessionalTitleList(p2._embedded.professionalTitleDocumentList);
             }
             MessageBox.Show(response.ErrorMessage, "Błąd API POLON2,0");
             return null;
@@ -181,9 +179,7 @@ namespace POLON
                 POLON.Typyzwracane.Languages p1 = JsonConvert.DeserializeObject<POLON.Typyzwracane.Languages>(response.Content);
 
 
-                POLON.Typyzwracane.LanguagesList p = new POLON.Typyzwracane.LanguagesList(p1._embedded.languageDocumentList);
-
-                return p;
+                return new POLON.Typyzwracane.LanguagesList(p1._embedded.languageDocumentList);
             }
             MessageBox.Show(response.ErrorMessage, "Błąd API POLON2,0");
             return null;
@@ -211,9 +207,7 @@ namespace POLON
                 IscedDocumentList p1 = JsonConvert.DeserializeObject<IscedDocumentList>(response.Content);
 
 
-                IscedList p = new IscedList(p1._embedded.iscedDocumentList);
-
-                return p;
+                return new IscedList(p1._embedded.iscedDocumentList);
             }
             MessageBox.Show(response.ErrorMessage, "Błąd API POLON2,0");
             return null;
@@ -241,16 +235,7 @@ namespace POLON
                 BasicDomainDocumentList p1 = JsonConvert.DeserializeObject<BasicDomainDocumentList>(response.Content);
 
 
-                Basicdomaindocumentlist[] p2 = p1._embedded.basicDomainDocumentList;
-
-
-
-                BasicDomainList p = new BasicDomainList(p2);
-
-
-
-
-                return p;
+                return new BasicDomainList(p1._embedded.basicDomainDocumentList);
             }
 
             MessageBox.Show(response.ErrorMessage, "Błąd API POLON2,0");
@@ -307,16 +292,7 @@ namespace POLON
                 BasicDisciplineDocumentList p1 = JsonConvert.DeserializeObject<BasicDisciplineDocumentList>(response.Content);
 
 
-                Basicdisciplinedocumentlist[] p2 = p1._embedded.basicDisciplineDocumentList;
-
-
-
-                Basicdisciplinelist p = new Basicdisciplinelist(p2);
-
-
-
-
-                return p;
+                return new Basicdisciplinelist(p1._embedded.basicDisciplineDocumentList);
             }
 
             MessageBox.Show(response.ErrorMessage, "Błąd API POLON2,0");
@@ -345,16 +321,7 @@ namespace POLON
                 CountryDocumentList p1 = JsonConvert.DeserializeObject<CountryDocumentList>(response.Content);
 
 
-                Countrydocumentlist[] p2 = p1._embedded.countryDocumentList;
-
-
-
-                Countrylist p = new Countrylist(p2);
-
-
-
-
-                return p;
+                return new Countrylist(p1._embedded.countryDocumentList);
             }
 
             MessageBox.Show(response.ErrorMessage, "Błąd API POLON2,0");
@@ -381,8 +348,7 @@ namespace POLON
 
             if (response.StatusCode == System.Net.HttpStatusCode.OK)
             {
-                Countrydocumentlist p3 = JsonConvert.DeserializeObject<Countrydocumentlist>(response.Content);
-                return p3;
+                return JsonConvert.DeserializeObject<Countrydocumentlist>(response.Content);
             }
             MessageBox.Show(response.ErrorMessage, "Błąd API POLON2,0");
             return null;
@@ -410,16 +376,7 @@ namespace POLON
                 CitizenshipDocumentList p1 = JsonConvert.DeserializeObject<CitizenshipDocumentList>(response.Content);
 
 
-                Citizenshipdocumentlist[] p2 = p1._embedded.citizenshipDocumentList;
-
-
-
-                Citizenshiplist p = new Citizenshiplist(p2);
-
-
-
-
-                return p;
+                return new Citizenshiplist(p1._embedded.citizenshipDocumentList);
             }
 
             MessageBox.Show(response.ErrorMessage, "Błąd API POLON2,0");
@@ -446,9 +403,7 @@ namespace POLON
 
             if (response.StatusCode == System.Net.HttpStatusCode.OK)
             {
-                Citizenshipdocumentlist p1 = JsonConvert.DeserializeObject<Citizenshipdocumentlist>(response.Content);
-
-                return p1;
+                return JsonConvert.DeserializeObject<Citizenshipdocumentlist>(response.Content);
             }
             MessageBox.Show(response.ErrorMessage, "Błąd API POLON2,0");
             return null;

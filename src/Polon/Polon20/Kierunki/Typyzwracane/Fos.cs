@@ -23,6 +23,6 @@ namespace Polon.Polon20.Kierunki.Typyzwracane
         ICurrentfosleadinginstitution IFos.currentFosLeadingInstitution { get { return currentFosLeadingInstitution; } }
         IFoscoled IFos.fosCoLed { get { return fosCoLed; } }
         IFosmedical IFos.fosMedical { get { return fosMedical; } }
-        IFosorganizationunit[] IFos.fosOrganizationUnits { get { IFosorganizationunit[] f = fosOrganizationUnits; return f; } }
+        IFosorganizationunit[] IFos.fosOrganizationUnits { get { return fosOrganizationUnits; } }
     }
 }

@@ -34,8 +34,7 @@ namespace Polon.Polon20.Employees
             if (response.IsSuccessStatusCode)
             {
                 string responseBody = response.Content.ReadAsStringAsync().Result;
-                Public_dictionary_mainInstitutionsDocumentList p = JsonConvert.DeserializeObject<Public_dictionary_mainInstitutionsDocumentList>(responseBody);
-                return p;
+                return JsonConvert.DeserializeObject<Public_dictionary_mainInstitutionsDocumentList>(responseBody);
 
             }
             return null;

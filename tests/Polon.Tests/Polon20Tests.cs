@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
 using Newtonsoft.Json;
 using Polon.Polon20;
 using Polon.Polon20.Employees.TypyZwracane;
@@ -204,7 +207,18 @@ namespace Polon.Tests
         [Fact]
         public void UnknownCodesAreNull()
         {
-            Assert.Null(kierunki.dictionaries_domains_domainCode("DZ99"));
+            var messages = new StringWriter();
+            var stderr = Console.Error;
+            Console.SetError(messages);
+            try
+            {
+                Assert.Null(kierunki.dictionaries_domains_domainCode("DZ99"));
+            }
+            finally
+            {
+                Console.SetError(stderr);
+            }
+            Assert.Contains("404", messages.ToString());
             Assert.Null(kierunki.dictionaries_countries_countryCode("XX"));
             Assert.Null(kierunki.dictionaries_citizenships_citizenships("XX"));
         }

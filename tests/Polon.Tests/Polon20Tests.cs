@@ -114,6 +114,7 @@ namespace Polon.Tests
             var countries = kierunki.dictionaries_countries();
             Assert.Equal(3, countries.Count);
             Assert.Equal("Niemcy", countries[1].name);
+            Assert.True(((ICollection<Polon.Polon20.Kierunki.Typyzwracane.Countrydocumentlist>)countries).IsReadOnly);
         }
 
         [Fact]

@@ -30,7 +30,7 @@ namespace POLON.Typyzwracane
         }
 
         ILanguage IList<ILanguage>.this[int index] { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }
-        public bool IsReadOnly => throw new NotSupportedException();
+        public bool IsReadOnly => true;
 
         public void Add(ILanguage item)
         {

@@ -22,7 +22,7 @@ namespace Polon.Polon20.Kierunki.Typyzwracane
         public IBasicdisciplinedocumentlist this[int index] => basicdisciplinedocumentlist[index];
 
         Basicdomaindocumentlist IList<Basicdomaindocumentlist>.this[int index] { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }
-        public bool IsReadOnly => throw new NotSupportedException();
+        public bool IsReadOnly => true;
 
         public void Add(Basicdomaindocumentlist item)
         {

@@ -18,7 +18,7 @@ namespace Polon.Polon20.Kierunki.Typyzwracane
         public ICitizenshipdocumentlist this[int index] => citizenshipdocumentlist[index];
 
         Citizenshipdocumentlist IList<Citizenshipdocumentlist>.this[int index] { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }
-        public bool IsReadOnly => throw new NotSupportedException();
+        public bool IsReadOnly => true;
 
         public void Add(Citizenshipdocumentlist item)
         {

@@ -30,7 +30,7 @@ namespace Polon.Polon20.Kierunki.Typyzwracane
         }
 
         Countrydocumentlist IList<Countrydocumentlist>.this[int index] { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }
-        public bool IsReadOnly => throw new NotSupportedException();
+        public bool IsReadOnly => true;
 
         public void Add(Countrydocumentlist item)
         {

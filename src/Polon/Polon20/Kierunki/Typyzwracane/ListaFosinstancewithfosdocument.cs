@@ -22,7 +22,7 @@ namespace Polon.Polon20.Kierunki.Typyzwracane
 
         public int Count => fosInstanceWithFosDocumentList.Length;
 
-        public bool IsReadOnly => throw new NotSupportedException();
+        public bool IsReadOnly => true;
 
         Fosinstancewithfosdocumentlist IList<Fosinstancewithfosdocumentlist>.this[int index] { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }
 

@@ -26,16 +26,19 @@ namespace Polon.Polon20.Employees
 
             string apiViewUrl = sb.ToString();
 
-            HttpClient client = new HttpClient();
-            client.BaseAddress = new Uri(BaseUrl);
-
-            var response = client.GetAsync(apiViewUrl).Result;
-
-            if (response.IsSuccessStatusCode)
+            using (HttpClient client = new HttpClient())
             {
-                string responseBody = response.Content.ReadAsStringAsync().Result;
-                return JsonConvert.DeserializeObject<Public_dictionary_mainInstitutionsDocumentList>(responseBody);
+                client.BaseAddress = new Uri(BaseUrl);
 
+                using (var response = client.GetAsync(apiViewUrl).Result)
+                {
+                    if (response.IsSuccessStatusCode)
+                    {
+                        string responseBody = response.Content.ReadAsStringAsync().Result;
+                        return JsonConvert.DeserializeObject<Public_dictionary_mainInstitutionsDocumentList>(responseBody);
+
+                    }
+                }
             }
             return null;
         }
@@ -46,12 +49,13 @@ namespace Polon.Polon20.Employees
             StringBuilder sb = new StringBuilder();
             sb.Append(BaseUrl != null ? BaseUrl.TrimEnd('/') : "").Append("/public/dictionary/domains");
 
-            HttpClient client = new HttpClient();
-            var response = client.GetAsync(sb.ToString()).Result;
-
-            if (response.IsSuccessStatusCode)
+            using (HttpClient client = new HttpClient())
+            using (var response = client.GetAsync(sb.ToString()).Result)
             {
-                return response.Content.ReadAsStringAsync().Result;
+                if (response.IsSuccessStatusCode)
+                {
+                    return response.Content.ReadAsStringAsync().Result;
+                }
             }
             return null;
         }

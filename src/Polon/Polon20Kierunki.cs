@@ -78,7 +78,7 @@ namespace POLON
                 return new ListaFosinstancewithfosdocument(p._embedded.fosInstanceWithFosDocumentList);
             }
 
-            MessageBox.Show(response.ErrorMessage ?? (int)response.StatusCode + " " + response.StatusDescription + "\n" + response.Content, "Błąd API POLON2,0");
+            MessageBox.Show(ErrorText(response), "Błąd API POLON2,0");
 
 
             return null;
@@ -111,7 +111,7 @@ namespace POLON
 
                 return new ProfessionalTitleList(p1._embedded.professionalTitleDocumentList);
             }
-            MessageBox.Show(response.ErrorMessage ?? (int)response.StatusCode + " " + response.StatusDescription + "\n" + response.Content, "Błąd API POLON2,0");
+            MessageBox.Show(ErrorText(response), "Błąd API POLON2,0");
             return null;
         }
 
@@ -153,7 +153,7 @@ namespace POLON
 
                 return new ProfessionalTitleList(p2._embedded.professionalTitleDocumentList);
             }
-            MessageBox.Show(response.ErrorMessage ?? (int)response.StatusCode + " " + response.StatusDescription + "\n" + response.Content, "Błąd API POLON2,0");
+            MessageBox.Show(ErrorText(response), "Błąd API POLON2,0");
             return null;
 
         }
@@ -181,7 +181,7 @@ namespace POLON
 
                 return new POLON.Typyzwracane.LanguagesList(p1._embedded.languageDocumentList);
             }
-            MessageBox.Show(response.ErrorMessage ?? (int)response.StatusCode + " " + response.StatusDescription + "\n" + response.Content, "Błąd API POLON2,0");
+            MessageBox.Show(ErrorText(response), "Błąd API POLON2,0");
             return null;
         }
 
@@ -209,7 +209,7 @@ namespace POLON
 
                 return new IscedList(p1._embedded.iscedDocumentList);
             }
-            MessageBox.Show(response.ErrorMessage ?? (int)response.StatusCode + " " + response.StatusDescription + "\n" + response.Content, "Błąd API POLON2,0");
+            MessageBox.Show(ErrorText(response), "Błąd API POLON2,0");
             return null;
         }
 
@@ -238,7 +238,7 @@ namespace POLON
                 return new BasicDomainList(p1._embedded.basicDomainDocumentList);
             }
 
-            MessageBox.Show(response.ErrorMessage ?? (int)response.StatusCode + " " + response.StatusDescription + "\n" + response.Content, "Błąd API POLON2,0");
+            MessageBox.Show(ErrorText(response), "Błąd API POLON2,0");
             return null;
         }
         /// <summary>
@@ -266,7 +266,7 @@ namespace POLON
                 return new DomainDisciplinesList(p1.disciplines);
             }
 
-            MessageBox.Show(response.ErrorMessage ?? (int)response.StatusCode + " " + response.StatusDescription + "\n" + response.Content, "Błąd API POLON2,0");
+            MessageBox.Show(ErrorText(response), "Błąd API POLON2,0");
             return null;
         }
 
@@ -295,7 +295,7 @@ namespace POLON
                 return new Basicdisciplinelist(p1._embedded.basicDisciplineDocumentList);
             }
 
-            MessageBox.Show(response.ErrorMessage ?? (int)response.StatusCode + " " + response.StatusDescription + "\n" + response.Content, "Błąd API POLON2,0");
+            MessageBox.Show(ErrorText(response), "Błąd API POLON2,0");
             return null;
         }
 
@@ -324,7 +324,7 @@ namespace POLON
                 return new Countrylist(p1._embedded.countryDocumentList);
             }
 
-            MessageBox.Show(response.ErrorMessage ?? (int)response.StatusCode + " " + response.StatusDescription + "\n" + response.Content, "Błąd API POLON2,0");
+            MessageBox.Show(ErrorText(response), "Błąd API POLON2,0");
             return null;
         }
 
@@ -350,7 +350,7 @@ namespace POLON
             {
                 return JsonConvert.DeserializeObject<Countrydocumentlist>(response.Content);
             }
-            MessageBox.Show(response.ErrorMessage ?? (int)response.StatusCode + " " + response.StatusDescription + "\n" + response.Content, "Błąd API POLON2,0");
+            MessageBox.Show(ErrorText(response), "Błąd API POLON2,0");
             return null;
         }
 
@@ -379,7 +379,7 @@ namespace POLON
                 return new Citizenshiplist(p1._embedded.citizenshipDocumentList);
             }
 
-            MessageBox.Show(response.ErrorMessage ?? (int)response.StatusCode + " " + response.StatusDescription + "\n" + response.Content, "Błąd API POLON2,0");
+            MessageBox.Show(ErrorText(response), "Błąd API POLON2,0");
             return null;
         }
         /// <summary>
@@ -405,7 +405,7 @@ namespace POLON
             {
                 return JsonConvert.DeserializeObject<Citizenshipdocumentlist>(response.Content);
             }
-            MessageBox.Show(response.ErrorMessage ?? (int)response.StatusCode + " " + response.StatusDescription + "\n" + response.Content, "Błąd API POLON2,0");
+            MessageBox.Show(ErrorText(response), "Błąd API POLON2,0");
             return null;
         }
 
@@ -416,6 +416,14 @@ namespace POLON
 
             var httpClient = new System.Net.Http.HttpClient();
             httpClient.DefaultRequestHeaders.Authorization = new System.Net.Http.Headers.AuthenticationHeaderValue("Bearer", loginclass.token);
+        }
+
+        /// <summary>
+        /// Treść błędu: komunikat RestSharp, a dla błędu HTTP (gdy go brak) status i treść odpowiedzi
+        /// </summary>
+        static string ErrorText(IRestResponse response)
+        {
+            return response.ErrorMessage ?? (int)response.StatusCode + " " + response.StatusDescription + "\n" + response.Content;
         }
 
         private Polon20Kierunki()
